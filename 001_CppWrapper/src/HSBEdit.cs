@@ -252,6 +252,8 @@ namespace CppWrapper
 		}
 		private void updateMe(int which)
 		{
+			// The boxes show rounded text; textHandler's re-parse of it must not replace the stored value.
+			hsbColorClr kept = myColor;
 			if ((which&1)!=0)
 			{
 				// Fixed decimals: two for hue and four for sat and bright, so 0.5 shows as 0.5000
@@ -266,6 +268,7 @@ namespace CppWrapper
 			{
 				brightBox.Text = myColor.Bright.ToString("F4");
 			}
+			myColor = kept;
 			if(colorBox.Enabled)
 				colorBox.BackColor = myColor.GetColor();
 		}
