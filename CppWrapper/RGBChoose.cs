@@ -39,7 +39,7 @@ namespace CppWrapper
 				// Color.FromArgb throws for a channel outside 0..255, so an out-of-range value
 				// leaves myColor untouched. The setters refresh the slider and box but raise no
 				// ColorChange.
-				myColor = Color.FromArgb(myColor.A, (Int32)value, myColor.G, myColor.B);
+				myColor = Color.FromArgb(myColor.A, value, myColor.G, myColor.B);
 				// Bit mask for updateMe: 1 red, 2 green, 4 blue.
 				updateMe(1);
 			}
@@ -52,7 +52,7 @@ namespace CppWrapper
 			}
 			set
 			{
-				myColor = Color.FromArgb(myColor.A, myColor.R, (Int32)value, myColor.B);
+				myColor = Color.FromArgb(myColor.A, myColor.R, value, myColor.B);
 				updateMe(2);
 			}
 		}
@@ -64,7 +64,7 @@ namespace CppWrapper
 			}
 			set
 			{
-				myColor = Color.FromArgb(myColor.A, myColor.R, myColor.G, (Int32)value);
+				myColor = Color.FromArgb(myColor.A, myColor.R, myColor.G, value);
 				updateMe(4);
 			}
 		}
@@ -199,11 +199,10 @@ namespace CppWrapper
 			{
 				Size s = c.Size;
 				bool okay = true;
-				int locked = lockedWidth;
-				if (s.Width != locked)
+				if (s.Width != lockedWidth)
 				{
 					okay = false;
-					s.Width = locked;
+					s.Width = lockedWidth;
 				}
 				int height = s.Height-heightToBarHeight;
 				int ypos = s.Height-heightToBoxPos;
@@ -212,17 +211,11 @@ namespace CppWrapper
 					if(okay)
 					{
 						this.SuspendLayout();
-						TextBox c1 = redBox;
-						Point pos = c1.Location;
-						c1.Location = new Point(pos.X, ypos);
+						redBox.Location = new Point(redBox.Location.X, ypos);
 						redBar.Size = new Size(25, height);
-						TextBox c2 = greenBox;
-						pos = c2.Location;
-						c2.Location = new Point(pos.X, ypos);
+						greenBox.Location = new Point(greenBox.Location.X, ypos);
 						greenBar.Size = new Size(25, height);
-						TextBox c3 = blueBox;
-						pos = c3.Location;
-						c3.Location = new Point(pos.X, ypos);
+						blueBox.Location = new Point(blueBox.Location.X, ypos);
 						blueBar.Size = new Size(25, height);
 						this.ResumeLayout();
 						return;
@@ -242,10 +235,9 @@ namespace CppWrapper
 			this.greenBox.TextChanged += new EventHandler(this.textHandler);
 			this.blueBox.TextChanged += new EventHandler(this.textHandler);
 
-			ColorChangeEventHandler c1 = new ColorChangeEventHandler(this.colorHandler);
-			this.redBar.ColorChange += c1;
-			this.greenBar.ColorChange += c1;
-			this.blueBar.ColorChange += c1;
+			this.redBar.ColorChange += new ColorChangeEventHandler(this.colorHandler);
+			this.greenBar.ColorChange += new ColorChangeEventHandler(this.colorHandler);
+			this.blueBar.ColorChange += new ColorChangeEventHandler(this.colorHandler);
 
 			// The offsets come from the designer layout, so this must run after
 			// InitializeComponent and before SizeChanged is hooked.
@@ -283,18 +275,18 @@ namespace CppWrapper
 			String s = value.ToString ();
 			if(Object.ReferenceEquals(sender, redBar))
 			{
-				myColor = Color.FromArgb(myColor.A, (Int32)value, myColor.G, myColor.B);
+				myColor = Color.FromArgb(myColor.A, value, myColor.G, myColor.B);
 				// textHandler ignores this assignment unless the box has focus.
 				redBox.Text = s;
 			}
 			if(Object.ReferenceEquals(sender, greenBar))
 			{
-				myColor = Color.FromArgb(myColor.A, myColor.R, (Int32)value, myColor.B);
+				myColor = Color.FromArgb(myColor.A, myColor.R, value, myColor.B);
 				greenBox.Text = s;
 			}
 			if(Object.ReferenceEquals(sender, blueBar))
 			{
-				myColor = Color.FromArgb(myColor.A, myColor.R, myColor.G, (Int32)value);
+				myColor = Color.FromArgb(myColor.A, myColor.R, myColor.G, value);
 				blueBox.Text = s;
 			}
 			this.OnColorChange (new ColorChangeEventArgs (myColor));
