@@ -101,9 +101,9 @@ namespace CppWrapper
 		{
 			myColor.Bright = brightAt(y);
 			Invalidate();
-			ColorChangeEventHandler evnt = ColorChange;
-			if (evnt != null)
-				evnt(this, new ColorChangeEventArgs(myColor));
+			ColorChangeEventHandler handler = ColorChange;
+			if (handler != null)
+				handler(this, new ColorChangeEventArgs(myColor));
 		}
 	}
 }

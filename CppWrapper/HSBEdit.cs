@@ -295,6 +295,6 @@ namespace CppWrapper
 				base.Dispose( false );
 			}
 		}
-		protected void raise_ColorChange(object value0, ColorChangeEventArgs value1) { ColorChangeEventHandler evnt = ColorChange; if (evnt != null) { evnt(value0, value1); } }
+		protected void raise_ColorChange(object sender, ColorChangeEventArgs e) { ColorChangeEventHandler handler = ColorChange; if (handler != null) { handler(sender, e); } }
 	}
 }

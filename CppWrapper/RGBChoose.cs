@@ -392,6 +392,6 @@ namespace CppWrapper
 		/// Copying the delegate first means a handler removed after the null check cannot lead to a
 		/// call on null.
 		/// </summary>
-		protected void raise_ColorChange(object value0, ColorChangeEventArgs value1) { ColorChangeEventHandler evnt = ColorChange; if (evnt != null) { evnt(value0, value1); } }
+		protected void raise_ColorChange(object sender, ColorChangeEventArgs e) { ColorChangeEventHandler handler = ColorChange; if (handler != null) { handler(sender, e); } }
 	}
 }
